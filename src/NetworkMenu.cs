@@ -1,0 +1,33 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class NetworkMenu : MonoBehaviour
+{
+    public virtual void OnGUI()
+    {
+        if (GUILayout.Button("Server", new GUILayoutOption[0]))
+        {
+            // Up to 32 connections on port 25000, which must match the port used by Connect below.
+            Network.InitializeServer(32, 25000, false);
+            // Removing the menu stops OnGUI drawing the buttons again after a choice.
+            UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject);
+        }
+
+        this.address = GUILayout.TextField(this.address, new GUILayoutOption[0]);
+        if (GUILayout.Button("Client", new GUILayoutOption[0]))
+        {
+            Network.Connect(this.address, 25000);
+            UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject);
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+
+    /// <summary>
+    /// Defaults to the local machine so a client on the same computer can join.
+    /// </summary>
+    public NetworkMenu() => this.address = "127.0.0.1";
+}

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class NetworkMenu : MonoBehaviour
 {
+    public string address;
+
     public virtual void OnGUI()
     {
         if (GUILayout.Button("Server", new GUILayoutOption[0]))

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class PlayerMove : MonoBehaviour
 {
+    public float speed;
+
     public PlayerMove()
     {
     }

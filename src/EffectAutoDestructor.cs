@@ -13,7 +13,7 @@ public class EffectAutoDestructor : MonoBehaviour
         // Destroys the whole object once emission and live particles are done, so the effect never
         // lingers.
         if (!this.particleSystem.isPlaying)
-            UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject);
+            UnityEngine.Object.Destroy(this.gameObject);
     }
 
     public virtual void Main()

@@ -13,14 +13,14 @@ public partial class NetworkMenu : MonoBehaviour
             // Up to 32 connections on port 25000, which must match the port used by Connect below.
             Network.InitializeServer(32, 25000, false);
             // Removing the menu stops OnGUI drawing the buttons again after a choice.
-            UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject);
+            UnityEngine.Object.Destroy(this.gameObject);
         }
 
         this.address = GUILayout.TextField(this.address, new GUILayoutOption[0]);
         if (GUILayout.Button("Client", new GUILayoutOption[0]))
         {
             Network.Connect(this.address, 25000);
-            UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject);
+            UnityEngine.Object.Destroy(this.gameObject);
         }
     }
 

@@ -21,7 +21,7 @@ public partial class PlayerMove : MonoBehaviour
         // Scaling by deltaTime makes speed units per second regardless of frame rate.
         this.transform.localPosition = this.transform.localPosition + movement * this.speed * Time.deltaTime;
         // Ignores input weaker than 0.1 so small stick drift doesn't turn the player.
-        if (!((double)movement.magnitude <= 0.100000001490116))
+        if (movement.magnitude >= 0.1f)
             this.transform.LookAt(this.transform.position + movement);
     }
 

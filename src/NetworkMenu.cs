@@ -8,7 +8,7 @@ public partial class NetworkMenu : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        if (GUILayout.Button("Server", new GUILayoutOption[0]))
+        if (GUILayout.Button("Server"))
         {
             // Up to 32 connections on port 25000, which must match the port used by Connect below.
             Network.InitializeServer(32, 25000, false);
@@ -16,8 +16,8 @@ public partial class NetworkMenu : MonoBehaviour
             UnityEngine.Object.Destroy(this.gameObject);
         }
 
-        this.address = GUILayout.TextField(this.address, new GUILayoutOption[0]);
-        if (GUILayout.Button("Client", new GUILayoutOption[0]))
+        this.address = GUILayout.TextField(this.address);
+        if (GUILayout.Button("Client"))
         {
             Network.Connect(this.address, 25000);
             UnityEngine.Object.Destroy(this.gameObject);

@@ -61,18 +61,14 @@ public static class Time
     public static float deltaTime;
 }
 
-public class GUILayoutOption
-{
-}
-
 public static class GUILayout
 {
     public static string clicked;
     public static string typed;
 
-    public static bool Button(string text, params GUILayoutOption[] options) => text == clicked;
+    public static bool Button(string text) => text == clicked;
 
-    public static string TextField(string text, params GUILayoutOption[] options) => typed ?? text;
+    public static string TextField(string text) => typed ?? text;
 }
 
 public static class Network
